@@ -89,6 +89,7 @@ namespace FenriRo.TeacherLive.Model
     /// <summary>
     /// Every setting is a string with a default, so a missing field still yields a usable value.
     /// </summary>
+    [Serializable]
     public class ConfigCenter
     {
         #region 临市配置的
@@ -114,6 +115,7 @@ namespace FenriRo.TeacherLive.Model
         public string herrtbeat_limit { set; get; } = "60";
     }
 
+    [Serializable]
     public class ShutUp
     {
         public string ShutUpNum { set; get; }

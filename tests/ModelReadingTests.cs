@@ -1,3 +1,5 @@
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using FenriRo.TeacherLive.Model;
 using FenriRo.TeacherLive.Model.WebSocket;
 using Newtonsoft.Json;
@@ -67,6 +69,32 @@ namespace FenriRo.TeacherLive.Model.Tests
             Assert.Equal("http://localhost/a.flv", flv.play_url);
             Assert.Equal("hd", flv.definition);
             Assert.Null(start.pull_info_source_site);
+        }
+
+        [Fact]
+        public void LessonListSurvivesBinarySerializationWhole()
+        {
+            var list = Read<MLessonList>(@"{ 'data': [ { 'lesson_id': 'L1',
+                'teachers_info': [ { 'teacher_id': 'T1', 'teacher_name': 'Wang' } ],
+                'team_pk_info': { 'pk_id': 'P1', 'pk_team': [ { 'team_id': 'A', 'team_student_user_ids': [ 'S1', 'S2' ] } ] },
+                'config_center': { 'H5_courseware': '1', 'herrtbeat_limit': '30' } } ] }");
+
+            var formatter = new BinaryFormatter();
+            MLessonList copy;
+            using (var stream = new MemoryStream())
+            {
+                formatter.Serialize(stream, list);
+                stream.Position = 0;
+                copy = (MLessonList)formatter.Deserialize(stream);
+            }
+
+            Assert.NotSame(list, copy);
+            var lesson = Assert.Single(copy.data);
+            Assert.Equal("L1", lesson.lesson_id);
+            Assert.Equal("Wang", Assert.Single(lesson.teachers_info).teacher_name);
+            Assert.Equal(new[] { "S1", "S2" }, Assert.Single(lesson.team_pk_info.pk_team).team_student_user_ids);
+            Assert.Equal(new[] { "1", "30" }, new[] { lesson.config_center.H5_courseware, lesson.config_center.herrtbeat_limit });
+            Assert.NotNull(lesson.shut_up);
         }
     }
 }
