@@ -10,13 +10,10 @@ namespace FenriRo.TeacherLive.Model.Tests
 {
     public class ModelReadingTests
     {
-        // Single quotes stand in for double quotes, to keep the JSON readable here.
-        private static T Read<T>(string json) => JsonConvert.DeserializeObject<T>(json.Replace('\'', '"'));
-
         [Fact]
         public void LessonListReplyFillsLessonsAndKeepsDefaultsForMissingSettings()
         {
-            var list = Read<MLessonList>(@"{
+            var list = JsonConvert.DeserializeObject<MLessonList>(@"{
                 'meta': { 'pagination': { 'total': 12, 'count': 2, 'per_page': 2, 'current_page': 3, 'total_pages': 6 } },
                 'data': [
                     { 'lesson_id': 'L1', 'lesson_name': 'Fractions', 'live_status': '2',
@@ -54,7 +51,7 @@ namespace FenriRo.TeacherLive.Model.Tests
         [Fact]
         public void SocketMessagePayloadReadsIntoTheModelItsActionNames()
         {
-            var message = Read<MWebSocket>(@"{ 'channel': 'live', 'seq': '7', 'uid': 'U1',
+            var message = JsonConvert.DeserializeObject<MWebSocket>(@"{ 'channel': 'live', 'seq': '7', 'uid': 'U1',
                 'data': { 'action': 'live_start',
                           'data': { 'teacher_type': '1',
                                     'pull_info': { 'flv': [ { 'play_url': 'http://localhost/a.flv', 'definition': 'hd' } ] } } } }");
@@ -74,7 +71,7 @@ namespace FenriRo.TeacherLive.Model.Tests
         [Fact]
         public void LessonListSurvivesBinarySerializationWhole()
         {
-            var list = Read<MLessonList>(@"{ 'data': [ { 'lesson_id': 'L1',
+            var list = JsonConvert.DeserializeObject<MLessonList>(@"{ 'data': [ { 'lesson_id': 'L1',
                 'teachers_info': [ { 'teacher_id': 'T1', 'teacher_name': 'Wang' } ],
                 'team_pk_info': { 'pk_id': 'P1', 'pk_team': [ { 'team_id': 'A', 'team_student_user_ids': [ 'S1', 'S2' ] } ] },
                 'config_center': { 'H5_courseware': '1', 'herrtbeat_limit': '30' } } ] }");
