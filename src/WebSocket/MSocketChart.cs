@@ -36,7 +36,7 @@ namespace FenriRo.TeacherLive.Model.WebSocket
                 }
                 // The query asks the image service for a copy resized to 25 pixels wide; an avatar
                 // URL that already has a query string would get a second "?".
-                return new BitmapImage(new Uri(user_avatar + "?x-oss-process=image/resize,w_25")); ;
+                return new BitmapImage(new Uri(user_avatar + "?x-oss-process=image/resize,w_25"));
             }
         }
 
