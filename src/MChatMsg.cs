@@ -7,8 +7,8 @@ namespace FenriRo.TeacherLive.Model
     /// </summary>
     public class MChatMsg
     {
-        public string  From { get; set; }
-         public string To { get; set; }
+        public string From { get; set; }
+        public string To { get; set; }
         public DateTime Time { get; set; }
         public bool ReadEd { get; set; }
         public string Msg { get; set; }
